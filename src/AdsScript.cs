@@ -1,0 +1,84 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class AdsScript : MonoBehaviour {
+
+	InterstitialAd interstitial;
+	BannerView BannerAd;
+	AdRequest request;
+	AdRequest request1;
+
+    private static AdsScript myInstance;
+
+    public static AdsScript Instance
+    {
+        get
+        {
+            if (myInstance == null)
+            {
+                // The lookup runs only while no instance is cached, so later calls reuse the first
+                // one found.
+                myInstance = FindObjectOfType(typeof(AdsScript)) as AdsScript;
+            }
+
+            return myInstance;
+        }
+    }
+
+    void Awake()
+    {
+        // Keeps this object across scene loads so the banner and interstitial persist.
+        DontDestroyOnLoad(gameObject);
+    }
+
+
+	// Use this for initialization
+	void Start () {
+
+		interstitial = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
+		request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		interstitial.LoadAd (request );
+
+		// The handler is attached after LoadAd, so a load finishing before this line is not
+		// reported.
+		interstitial.AdLoaded += Handleadloaded;
+
+		BannerAd = new BannerView ("YOUR_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
+
+		request1 = new AdRequest.Builder ().AddTestDevice("YOUR_TEST_DEVICE_ID" ).Build ();
+		BannerAd.LoadAd (request1);
+		BannerAd.Show ();
+	}
+
+    private bool loaded;
+    public void Handleadloaded(object sender, System.EventArgs arg)
+    {
+        loaded = false;
+    }
+	public void showinterstitial(){
+		print ("Full Screen");
+		// Show is called without checking whether the ad has loaded.
+		interstitial.Show ();
+		// The old interstitial is replaced without Destroy, so only the newest one is released in
+		// OnDestroy.
+		interstitial = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
+		request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID" ).Build();
+		interstitial.LoadAd(request );
+
+	}
+
+	public void showBanner(){
+		BannerAd.Show ();
+	}
+
+	
+	// Update is called once per frame
+	void Update () {
+	}
+
+    void OnDestroy()
+    {
+		print ("banner destroyed");
+		interstitial.Destroy ();
+    }
+}
