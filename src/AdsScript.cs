@@ -37,11 +37,8 @@ public class AdsScript : MonoBehaviour {
 
 		interstitial = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
-		interstitial.LoadAd (request );
-
-		// The handler is attached after LoadAd, so a load finishing before this line is not
-		// reported.
 		interstitial.AdLoaded += Handleadloaded;
+		interstitial.LoadAd (request );
 
 		BannerAd = new BannerView ("YOUR_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
 
@@ -53,7 +50,7 @@ public class AdsScript : MonoBehaviour {
     private bool loaded;
     public void Handleadloaded(object sender, System.EventArgs arg)
     {
-        loaded = false;
+        loaded = true;
     }
 	public void showinterstitial(){
 		print ("Full Screen");
@@ -79,6 +76,7 @@ public class AdsScript : MonoBehaviour {
     void OnDestroy()
     {
 		print ("banner destroyed");
+		BannerAd.Destroy ();
 		interstitial.Destroy ();
     }
 }
