@@ -27,6 +27,7 @@ public class AdsScript : MonoBehaviour {
 
     void Awake()
     {
+        if (Instance != this) { Destroy(this); return; }
         // Keeps this object across scene loads so the banner and interstitial persist.
         DontDestroyOnLoad(gameObject);
     }
@@ -53,13 +54,14 @@ public class AdsScript : MonoBehaviour {
         loaded = true;
     }
 	public void showinterstitial(){
+		if (!loaded) return;
 		print ("Full Screen");
-		// Show is called without checking whether the ad has loaded.
 		interstitial.Show ();
-		// The old interstitial is replaced without Destroy, so only the newest one is released in
-		// OnDestroy.
+		interstitial.Destroy ();
+		loaded = false;
 		interstitial = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID" ).Build();
+		interstitial.AdLoaded += Handleadloaded;
 		interstitial.LoadAd(request );
 
 	}
@@ -76,7 +78,7 @@ public class AdsScript : MonoBehaviour {
     void OnDestroy()
     {
 		print ("banner destroyed");
-		BannerAd.Destroy ();
-		interstitial.Destroy ();
+		BannerAd?.Destroy ();
+		interstitial?.Destroy ();
     }
 }

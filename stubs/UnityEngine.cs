@@ -30,7 +30,7 @@ namespace UnityEngine {
 			component.gameObject = this;
 			live.Add(component);
 			component.SendMessage("Awake");
-			component.SendMessage("Start");
+			if (live.Contains(component)) component.SendMessage("Start");
 			return component;
 		}
 	}
