@@ -38,7 +38,7 @@ public class AdsScript : MonoBehaviour {
 
 		interstitial = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
-		interstitial.AdLoaded += Handleadloaded;
+		interstitial.AdLoaded += HandleAdLoaded;
 		interstitial.LoadAd (request );
 
 		BannerAd = new BannerView ("YOUR_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
@@ -49,7 +49,7 @@ public class AdsScript : MonoBehaviour {
 	}
 
     private bool loaded;
-    public void Handleadloaded(object sender, System.EventArgs arg)
+    public void HandleAdLoaded(object sender, System.EventArgs arg)
     {
         loaded = true;
     }
@@ -61,7 +61,7 @@ public class AdsScript : MonoBehaviour {
 		loaded = false;
 		interstitial = new InterstitialAd ("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		request = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID" ).Build();
-		interstitial.AdLoaded += Handleadloaded;
+		interstitial.AdLoaded += HandleAdLoaded;
 		interstitial.LoadAd(request );
 
 	}
