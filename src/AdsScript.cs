@@ -6,7 +6,7 @@ public class AdsScript : MonoBehaviour {
 	InterstitialAd interstitial;
 	BannerView BannerAd;
 	AdRequest request;
-	AdRequest request1;
+	AdRequest bannerRequest;
 
     private static AdsScript myInstance;
 
@@ -43,8 +43,8 @@ public class AdsScript : MonoBehaviour {
 
 		BannerAd = new BannerView ("YOUR_BANNER_AD_UNIT_ID", AdSize.SmartBanner, AdPosition.Bottom);
 
-		request1 = new AdRequest.Builder ().AddTestDevice("YOUR_TEST_DEVICE_ID" ).Build ();
-		BannerAd.LoadAd (request1);
+		bannerRequest = new AdRequest.Builder ().AddTestDevice("YOUR_TEST_DEVICE_ID" ).Build ();
+		BannerAd.LoadAd (bannerRequest);
 		BannerAd.Show ();
 	}
 
